@@ -10,8 +10,7 @@ namespace Melvitia.Utils.ConvertUtils
             double newBase = MultiloggerConstantPressure[newU];
             // Each factor is relative to index 0, so dividing rescales through that base; e.g. 2
             // units at index 1 to index 3 gives 2 × 7.5006158 = 15.0012316.
-            double newValue = oldV * (newBase / oldBase);
-            return newValue;
+            return oldV * (newBase / oldBase);
         }
     }
 }
